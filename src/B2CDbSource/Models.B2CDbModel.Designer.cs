@@ -106,5 +106,29 @@ namespace OnPremiseSystem.Models {
             }
         }
     }
+    [Serializable()]
+    [EdmEntityType(NamespaceName="B2CDbModel", Name="Products")]
+    [DataContract(IsReference=true)]
+    public partial class Products : EntityObject {
+        [GeneratedCode("System.Data.Entity.Design.EntityClassGenerator", "4.0.0.0")]
+        [EdmScalarProperty(EntityKeyProperty=true, IsNullable=false)]
+        [DataMember()]
+        public int ProductID {
+            get {
+                return _ProductID;
+            }
+            set {
+                ProductIDChanging(value);
+                ReportPropertyChanging("ProductID");
+                _ProductID = StructuralObject.SetValidValue(value);
+                ReportPropertyChanged("ProductID");
+                ProductIDChanged();
+            }
+        }
+        [GeneratedCode("System.Data.Entity.Design.EntityClassGenerator", "4.0.0.0")]
+        private int _ProductID;
+        partial void ProductIDChanging(int value);
+        partial void ProductIDChanged();
+    }
 
 }
