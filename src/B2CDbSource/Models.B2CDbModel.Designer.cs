@@ -1,3 +1,6 @@
+[assembly: global::System.Data.Objects.DataClasses.EdmSchemaAttribute()]
+[assembly: global::System.Data.Objects.DataClasses.EdmRelationshipAttribute("B2CDbModel", "FK_Orders_Products", "Products", global::System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(OnPremiseSystem.Models.Products), "Orders", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(OnPremiseSystem.Models.Orders))]
+
 namespace OnPremiseSystem.Models {
     using System;
     using System.CodeDom.Compiler;

@@ -1,5 +1,7 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
+using System.Runtime.Serialization;
 using OnPremiseSystem.Models;
 using Xunit;
 
@@ -26,5 +28,33 @@ public class OrdersTests
         order.Number = 5;
         Assert.Equal(5, order.Number);
         Assert.Equal(new[] { "changing Number", "changed Number" }, seen);
+    }
+
+    [Fact]
+    public void LinkingAProductKeepsItAndANullReferenceIsIgnored()
+    {
+        var order = Orders.CreateOrders(7, 3, Day);
+        var product = new Products { ProductID = 9 };
+        order.Products = product;
+        Assert.Same(product, order.Products);
+        Assert.Same(product, order.ProductsReference.Value);
+        order.ProductsReference = null;
+        Assert.Same(product, order.Products);
+    }
+
+    [Fact]
+    public void AnOrderWithItsProductRoundTripsAsADataContract()
+    {
+        var order = Orders.CreateOrders(7, 3, Day);
+        order.Products = new Products { ProductID = 9 };
+        var serializer = new DataContractSerializer(typeof(Orders));
+        var stream = new MemoryStream();
+        serializer.WriteObject(stream, order);
+        stream.Position = 0;
+        var read = (Orders)serializer.ReadObject(stream);
+        Assert.Equal(7, read.OrderID);
+        Assert.Equal(3, read.Number);
+        Assert.Equal(Day, read.Date);
+        Assert.Equal(9, read.Products.ProductID);
     }
 }
